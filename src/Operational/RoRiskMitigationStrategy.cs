@@ -1,0 +1,10 @@
+namespace Peltafen.Compliance.RoModule
+{
+    public enum RoRiskMitigationStrategy
+    {
+        Unspecified,
+        Assume,
+        Mitigate,
+        Transfer
+    }
+}

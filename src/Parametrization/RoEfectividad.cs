@@ -1,0 +1,10 @@
+namespace Peltafen.Compliance.RoModule
+{
+    public enum RoEfectividad
+    {
+        SinEspecificar,
+        Efectivo,
+        MedianamenteEfectivo,
+        PocoEfectivo,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peltafen.Compliance.RoModule
+{
+    public enum RoControlEjecucionState
+    {
+        Idle,
+        Executing,
+        Mitigating,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Peltafen.Compliance.RoModule
+{
+    public enum RoPlanDeAccionTargetType
+    {
+        ControlEjecucion,
+        RiskEvaluation
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peltafen.Compliance.RoModule
+{
+    public enum RoRiskEvaluationState
+    {
+        Idle,
+        Evaluating,
+        Mitigating,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peltafen.Compliance.RoModule
+{
+    public enum RoRiskMapNodeTendency
+    {
+        Down,
+        Stable,
+        Up,
+    }
+}

@@ -1,0 +1,17 @@
+using Abp.Modules;
+
+namespace Peltafen.Compliance.RoModule
+{
+
+    [DependsOn(
+        typeof(ComplianceCoreSharedModule)
+    )]
+    public class RoApplicationSharedModule : AbpModule {
+
+        public override void Initialize() {
+            
+        }
+
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Peltafen.Compliance.RoModule.Settings
+{
+    public class RoControlEjecucionSettings
+    {
+        public string DefaultControlEjecucionWorkflowId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using Abp.Application.Services.Dto;
+
+namespace Peltafen.Compliance.RoModule.Universal {
+
+    public class RoClobDataDto : EntityDto<string> {
+
+        public string Data { get; set; }
+
+    }
+
+}
