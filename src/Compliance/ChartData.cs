@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.Chart
+{
+    public class ChartData
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Peltafen.Compliance.Dto
+{
+    public class NamePagedSortedAndFilteredWithShowDeletedItemsInputDto : PagedSortedAndFilteredInputDto
+    {
+        public bool ShowDeletedItems { get; set; }
+    }
+}

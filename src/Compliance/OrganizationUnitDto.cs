@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace Peltafen.Compliance.Organizations.Dto
+{
+    public class OrganizationUnitDto : EntityDto<long>
+    {
+    }
+}

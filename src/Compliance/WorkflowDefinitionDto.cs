@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace Peltafen.Compliance.Workflows
+{
+    public class WorkflowDefinitionDto : EntityDto<string>
+    {
+    }
+}
